@@ -150,7 +150,8 @@ namespace McdUnits {
             // Becquerel equals hertz in value.
             becquerel = b(1, second);
             curie = (3.7e+10 * becquerel);
-            roentgen = b((0.000258 * curie), kilogram);
+            coulomb = (second * ampere);
+            roentgen = b((0.000258 * coulomb), kilogram);
             barn = (100 * square(femto(meter)));
             angstrom = (0.1 * nano(meter));
             bar = (100 * kilo(pascal));
@@ -178,7 +179,6 @@ namespace McdUnits {
             celsius = kelvin;
             siemens = b(ampere, volt);
             ohm = b(volt, ampere);
-            coulomb = (second * ampere);
             farad = b(coulomb, volt);
             basecurrency = 1d;
         }
